@@ -1,0 +1,50 @@
+namespace EasyChallenges.Models.Templates;
+
+/// <summary>
+/// Explicit values leave gaps at 6, 7, 12 and 14, so each member keeps the same number as in
+/// TemplateEArtifact, e.g. MidasSword 8, PhoenixTotem 13, WanderHelmet 44.
+/// </summary>
+public enum ArtifactTemplate
+{
+    None,
+    SoulGauntlet,
+    MagnifyingGlass,
+    GilgameshRing,
+    GilgameshCrown,
+    GilgameshSeal,
+    MidasSword = 8,
+    TrainingWeight,
+    PersonalTrainer,
+    CheatingHand,
+    PhoenixTotem = 13,
+    PocketHealer = 15,
+    MartyrCloak,
+    SageLeaf,
+    WindLace,
+    GlassSword,
+    ChronosLace,
+    HolyCross,
+    OuroborosNecklace,
+    MithrilCompass,
+    AdamantiteRod,
+    SacredSword,
+    LightningBoots,
+    CursedBelt,
+    HermesHood,
+    ChampionBracer,
+    BhikkhuPearl,
+    CowardSaphir,
+    BattleRuby,
+    ChickenStatue,
+    PorkStatue,
+    BeefStatue,
+    BlackSphereStatue,
+    ShopKeeperPlate,
+    AdventurerLicence,
+    CollectionBook,
+    Dice,
+    TrollBlood,
+    SheepStatue,
+    CorruptedCore,
+    WanderHelmet,
+}
