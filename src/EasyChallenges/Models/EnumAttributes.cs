@@ -25,7 +25,7 @@ namespace EasyChallenges.Models
     [System.AttributeUsage(System.AttributeTargets.Assembly, AllowMultiple = false)]
     class EnumPostfixAttribute : System.Attribute
     {
-        public EnumPostfixAttribute(string prefix)
+        public EnumPostfixAttribute(string postfix)
         {
 
         }
