@@ -10,21 +10,21 @@ public static class ChallengeTemplateExtensions
     /// Builds one StatModifier per template modifier, in list order. An empty list adds no entries,
     /// and a null Modifiers throws in the foreach.
     /// </summary>
-    public static StatsModifier ConvertModifiersToStatsModifier(this ChallengeModifierTemplate challengeTemplate)
+    public static StatsModifier ConvertModifiersToStatsModifier(this ChallengeModifierTemplate challengeModifierTemplate)
     {
-        StatsModifier value = new StatsModifier();
-        foreach (ModifierTemplate modifier in challengeTemplate.Modifiers)
+        StatsModifier statsModifier = new StatsModifier();
+        foreach (ModifierTemplate modifier in challengeModifierTemplate.Modifiers)
         {
-            value.ModifiersList.Add(modifier.CreateStatModifier());
+            statsModifier.ModifiersList.Add(modifier.CreateStatModifier());
         }
 
-        return value;
+        return statsModifier;
     }
 
     public static StatModifier CreateStatModifier(this ModifierTemplate modifierTemplate)
     {
         // ModifierType is converted by numeric value, not by name.
-        SingularModifier value = new SingularModifier(0)
+        SingularModifier singularModifier = new SingularModifier(0)
         {
             Value = modifierTemplate.ModifierValue,
             ModifierType = modifierTemplate.ModifierType.CastTo<ModifierType>()
@@ -33,7 +33,7 @@ public static class ChallengeTemplateExtensions
         // keys. A value with no named member becomes its digits.
         return new StatModifier
         {
-            Value = value,
+            Value = singularModifier,
             Key = modifierTemplate.Stat.ToString()
         };
     }
